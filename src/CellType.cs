@@ -1,0 +1,21 @@
+namespace Teigha.DatabaseServices
+{
+  /// <summary>
+  /// Sequential values rather than bits, so members cannot be combined.
+  /// </summary>
+  public enum CellType
+  {
+    Unknown = 0,
+    Integer = 1,
+    Double = 2,
+    CharPtr = 3,
+    Point = 4,
+    ObjectId = 5,
+    HardOwnerId = 6,
+    SoftOwnerId = 7,
+    HardPtrId = 8,
+    SoftPtrId = 9,
+    Bool = 10,
+    Vector = 11,
+  }
+}
